@@ -10,7 +10,7 @@ public class DateGreeter : Microsoft.JScript.GlobalScope
     public object PrintGreeting()
     {
         CurrentDate = Microsoft.JScript.GlobalObject.Date.CreateInstance(new object[]{});
-        RandomValue = ((object )(Microsoft.JScript.MathObject.random()));
+        RandomValue = Microsoft.JScript.MathObject.random();
         Microsoft.JScript.ScriptStream.WriteLine((("Hellow, \ntoday is " + Microsoft.JScript.Convert.ToString(CurrentDate, true)) + "\nand this is random - " + Microsoft.JScript.Convert.ToString(RandomValue, true)));
         return null;
     }
@@ -22,7 +22,7 @@ public class Launcher
     {
         Microsoft.JScript.GlobalScope GlobalScopeObject = Microsoft.JScript.Vsa.VsaEngine.CreateEngineAndGetGlobalScope(true, new string[]{"mscorlib, Version=4.0.0.0, Culture=neutral, " + "PublicKeyToken=b77a5c561934e089"});
         DateGreeter ScriptObject = new DateGreeter(GlobalScopeObject);
-        GlobalScopeObject.engine.PushScriptObject(((Microsoft.JScript.ScriptObject) ScriptObject));
+        GlobalScopeObject.engine.PushScriptObject(ScriptObject);
         ScriptObject.PrintGreeting();
         GlobalScopeObject.engine.PopScriptObject();
     }
